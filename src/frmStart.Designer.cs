@@ -349,7 +349,6 @@ namespace Live_Chart_viewer
             // 
             this.werteBindingSource.DataMember = "Werte";
             this.werteBindingSource.DataSource = this.daten;
-            this.werteBindingSource.Sort = "id";
             // 
             // daten
             // 

@@ -24,6 +24,9 @@ namespace Live_Chart_viewer
         public frmStart()
         {
             InitializeComponent();
+            // Sorted only now: Mono binds the list once the DataSet's EndInit has run, and it
+            // finds the column by its exact name.
+            werteBindingSource.Sort = "ID";
 
             fensterListe = new List<frmGraph>();
         }
