@@ -87,6 +87,10 @@ namespace Live_Chart_viewer
         /// </summary>
         private void frmStart_SizeChanged(object sender, EventArgs e)
         {
+            // Mono also raises the event when the state is already applied (at start, and again
+            // after each style change while minimized): then there is nothing to do.
+            if ((WindowState == FormWindowState.Minimized) != ShowInTaskbar) return;
+
             if (WindowState == FormWindowState.Minimized)
             {
                 // The style must be read before it is replaced on the next line, or the restore
@@ -214,6 +218,7 @@ namespace Live_Chart_viewer
         private void wiederherstellenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             WindowState = FormWindowState.Normal;
+            frmStart_SizeChanged(sender, e);
         }
 
         /// <summary>
@@ -563,6 +568,7 @@ namespace Live_Chart_viewer
             if (WindowState == FormWindowState.Minimized)
             {
                 WindowState = FormWindowState.Normal;
+                frmStart_SizeChanged(sender, e);
                 Activate();
             }
         } 
