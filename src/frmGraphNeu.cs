@@ -100,17 +100,17 @@ namespace Live_Chart_viewer
                         // Modus mehrere Fenster
 
                         frmGraph fenster = eltern.getFrmGraphByID(this.meinGraph.Id);
-                        // meinGraph is updated even when no open window has its Id. The new Url
-                        // takes effect on that window's next load().
+                        // The new Url takes effect on that window's next load().
                         if (fenster != null)
                         {
                             fenster.Url = this.txtTabUrlUrl.Text;
                             fenster.AktienName = this.txtTabUrlName.Text;
                         }
-
-                        this.meinGraph.Url = txtTabUrlUrl.Text;
-                        this.meinGraph.Name = txtTabUrlName.Text;
                     }
+
+                    // meinGraph is updated in both modes, even when no open window has its Id.
+                    this.meinGraph.Url = txtTabUrlUrl.Text;
+                    this.meinGraph.Name = txtTabUrlName.Text;
                 }
                 #endregion
                 else
