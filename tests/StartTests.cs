@@ -20,7 +20,7 @@ public class StartTests : ProgrammTest
             if (start == null || !start.Visible) return;
             Application.Idle -= leerlauf;
             anzeige = Feld<CheckBox>(start, "chkUpdateActive").Text;
-            start.Close();
+            Feld<ToolStripMenuItem>(start, "beendenToolStripMenuItem").PerformClick();
         };
         Application.Idle += leerlauf;
 

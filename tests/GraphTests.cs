@@ -1,0 +1,254 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Live_Chart_viewer;
+using Xunit;
+
+public class GraphTests : ProgrammTest
+{
+    private static void Warte(Func<bool> bedingung)
+    {
+        DateTime ende = DateTime.Now.AddSeconds(10);
+        while (!bedingung() && DateTime.Now < ende)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    private static void NeuerGraph(frmStart start, string name)
+    {
+        Antworte(dialog =>
+        {
+            Feld<TextBox>(dialog, "txtTabUrlName").Text = name;
+            Feld<TextBox>(dialog, "txtTabUrlUrl").Text = Url(name + ".png");
+            Druecke(dialog, "OK");
+        });
+        Feld<Button>(start, "btnNew").PerformClick();
+    }
+
+    [Fact]
+    public void NeuerGraphOeffnetSeinFensterInBildgroesse()
+    {
+        frmStart start = Starten();
+        string geleert = null;
+
+        Antworte(dialog =>
+        {
+            TextBox name = Feld<TextBox>(dialog, "txtTabUrlName"), url = Feld<TextBox>(dialog, "txtTabUrlUrl");
+            name.Text = url.Text = "x";
+            Feld<Button>(dialog, "btnClearTabURL").PerformClick();
+            geleert = name.Text + url.Text;
+            name.Text = "DAX";
+            url.Text = Url("dax.png").Substring("http://".Length);
+            Rufe(url, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        });
+        Feld<Button>(start, "btnNew").PerformClick();
+
+        Assert.Equal("", geleert);
+        frmGraph fenster = Fenster.Single();
+        Assert.Equal("DAX", fenster.AktienName);
+        Assert.Equal(Url("dax.png"), fenster.Url);
+        Assert.Equal(new Size(200, 120), fenster.ClientSize);
+        Assert.StartsWith("1: aktualisiert: ", fenster.Text);
+    }
+
+    [Fact]
+    public void UngueltigeUrlOeffnetKeinFensterUndEinFehlerStehtImFenster()
+    {
+        frmStart start = Starten();
+        string meldung = null;
+
+        Antworte(dialog =>
+        {
+            Antworte(box =>
+            {
+                meldung = Meldung(box);
+                Druecke(box, "OK");
+            });
+            Druecke(dialog, "OK");
+        });
+        Feld<ToolStripMenuItem>(start, "neuenGraphenEingebenToolStripMenuItem").PerformClick();
+
+        Assert.Equal("URL ist nicht gültig!", meldung);
+        Assert.Empty(Fenster);
+
+        frmGraph fenster = start.openWindow(-1, "Fehlt", Url("fehlt"));
+        Assert.Contains("404", Feld<Label>(fenster, "lblName").Text);
+    }
+
+    [Fact]
+    public void EinzelfensterZeigtDieGraphenNacheinander()
+    {
+        Einstellen(s => { s.singleWindow = true; return s; });
+        frmStart start = Starten();
+        NeuerGraph(start, "A");
+        NeuerGraph(start, "B");
+
+        frmGraphSingle fenster = frmStart.einzelFenster;
+        Label name = Feld<Label>(fenster, "lblName");
+        ComboBox auswahl = Feld<ComboBox>(fenster, "cboGraphen");
+        Assert.Empty(Fenster);
+        Assert.Equal(new[] { "A", "B" }, auswahl.Items.Cast<object>().Select(auswahl.GetItemText));
+        Assert.Equal("A", name.Text);
+        Assert.NotNull(Feld<PictureBox>(fenster, "pictureBox1").Image);
+
+        Rufe(fenster, "timer1_Tick", null, EventArgs.Empty);
+        Assert.Equal("B", name.Text);
+        Rufe(fenster, "timer1_Tick", null, EventArgs.Empty);
+        Assert.Equal("A", name.Text);
+
+        auswahl.SelectedIndex = 1;
+        Assert.Equal("B", name.Text);
+
+        Feld<ComboBox>(fenster, "cboTransparenz").SelectedIndex = 1;
+        Assert.Equal(0.5, fenster.Opacity, 2);
+
+        Feld<NumericUpDown>(fenster, "numIntervall").Value = 7;
+        Assert.Equal(7000, Feld<System.Windows.Forms.Timer>(fenster, "timer1").Interval);
+        Assert.Equal(7, clsSettings.loadSettings().singleWindowInterval);
+    }
+
+    [Fact]
+    public void AktualisierungZaehltHerunterUndLaedtDieGraphenNeu()
+    {
+        frmStart start = Starten();
+        frmGraph fenster = start.openWindow(-1, "A", Url("a.png"));
+        fenster.Text = "alt";
+        CheckBox aktiv = Feld<CheckBox>(start, "chkUpdateActive");
+        Label status = Feld<Label>(start, "lblTimerValue");
+        status.Text = "";
+
+        for (int i = 0; i < 29; i++)
+        {
+            Rufe(start, "tmrRefresh_Tick", null, EventArgs.Empty);
+        }
+        Assert.Equal("Aktiv: 1 Sek.", aktiv.Text);
+
+        Rufe(start, "tmrRefresh_Tick", null, EventArgs.Empty);
+        Warte(() => status.Text != "");
+        Assert.StartsWith("Aktualisiert um ", status.Text);
+        Assert.EndsWith(" alle 30 Sekunden", status.Text);
+        Assert.StartsWith("1: aktualisiert: ", fenster.Text);
+
+        System.Windows.Forms.Timer timer = Feld<System.Windows.Forms.Timer>(start, "tmrRefresh");
+        aktiv.Checked = true;
+        Assert.False(timer.Enabled);
+        Assert.StartsWith("Inaktiv: ", aktiv.Text);
+        aktiv.Checked = false;
+        Assert.True(timer.Enabled);
+        Assert.StartsWith("Aktiv: ", aktiv.Text);
+    }
+
+    [Fact]
+    public void AnordnenStapeltUntereinanderUndBeginntNeueSpalten()
+    {
+        frmStart start = Starten();
+        for (int i = 0; i < 3; i++)
+        {
+            start.openWindow(-1, "G" + i, Url("g.png"));
+        }
+        Fenster[0].Bounds = new Rectangle(600, 100, 300, 400);
+
+        Feld<Button>(start, "btnAnordnenR").PerformClick();
+        Assert.Equal(new[] { new Point(600, 100), new Point(600, 500), new Point(900, 100) }, Fenster.Select(f => f.Location));
+        Assert.All(Fenster, f => Assert.Equal(new Size(300, 400), f.Size));
+
+        Feld<Button>(start, "btnAnordnenL").PerformClick();
+        Assert.Equal(new Point(300, 100), Fenster[2].Location);
+    }
+
+    [Fact]
+    public void FensterZuruecksetzenNachVorneHolenZeigenUndSchliessen()
+    {
+        frmStart start = Starten();
+        start.openWindow(-1, "A", Url("a.png")).Size = new Size(500, 500);
+        start.openWindow(-1, "B", Url("b.png"));
+        start.openWindow(-1, "C", Url("c.png")).Close();
+        Assert.Equal(2, Fenster.Count);
+
+        Feld<Button>(start, "btnResetSize").PerformClick();
+        Assert.Equal(new Size(200, 120), Fenster[0].ClientSize);
+
+        Feld<Button>(start, "btnNachVorne").PerformClick();
+        Assert.True(Fenster[1].Focused);
+
+        start.Location = new Point(40, 50);
+        Feld<Button>(start, "btnShowReferenceWindow").PerformClick();
+        Assert.Equal(new Point(40, 50), Fenster[0].Location);
+
+        frmGraph[] offen = Fenster.ToArray();
+        Feld<Button>(start, "btnCloseAll").PerformClick();
+        Assert.Empty(Fenster);
+        Assert.All(offen, f => Assert.True(f.IsDisposed));
+    }
+
+    [Fact]
+    public void StatusleisteWechseltFenstermodusUndImmerVorne()
+    {
+        DatenSchreiben(Zeile(1, "A", Url("a.png")), Zeile(2, "B", Url("b.png")));
+        frmStart start = Starten();
+        Feld<Button>(start, "btnOpenSaved").PerformClick();
+
+        Feld<ToolStripSplitButton>(start, "tsbtnWindow").PerformButtonClick();
+        Assert.True(clsSettings.loadSettings().singleWindow);
+        Assert.Empty(Fenster);
+        Assert.Equal(2, frmGraphSingle.graphen.Count);
+        Assert.False(Feld<Button>(start, "btnAnordnenR").Enabled);
+
+        start.Location = new Point(40, 50);
+        Feld<Button>(start, "btnShowReferenceWindow").PerformClick();
+        Assert.Equal(new Point(40, 50), frmStart.einzelFenster.Location);
+
+        Feld<ToolStripMenuItem>(start, "tsmiWindowMulti").PerformClick();
+        Assert.False(clsSettings.loadSettings().singleWindow);
+        Assert.Null(frmStart.einzelFenster);
+        Assert.Equal(2, Fenster.Count);
+
+        Feld<ToolStripSplitButton>(start, "tsbtnAlwaysOnTop").PerformButtonClick();
+        Assert.True(clsSettings.loadSettings().alwaysOnTop);
+        Assert.All(Fenster, f => Assert.True(f.TopMost));
+
+        Feld<ToolStripMenuItem>(start, "tsmiAlwaysOnTopOff").PerformClick();
+        Assert.All(Fenster, f => Assert.False(f.TopMost));
+    }
+
+    [Fact]
+    public void MinimierenVerstecktDasFensterUndWiederherstellenHoltEsZurueck()
+    {
+        // Only a window manager minimizes a window; the test starts one on its display.
+        Process fensterManager = Process.Start("openbox");
+        try
+        {
+            Thread.Sleep(1000);
+            frmStart start = Starten();
+
+            start.WindowState = FormWindowState.Minimized;
+            Warte(() => !start.ShowInTaskbar);
+            Assert.False(start.ShowInTaskbar);
+            Assert.Equal(0, start.Opacity);
+
+            Rufe(start, "notifyIcon1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            Assert.True(start.ShowInTaskbar);
+            Assert.Equal(1, start.Opacity);
+            Assert.Equal(FormBorderStyle.Sizable, start.FormBorderStyle);
+
+            start.WindowState = FormWindowState.Minimized;
+            Warte(() => !start.ShowInTaskbar);
+            Feld<ToolStripMenuItem>(start, "wiederherstellenToolStripMenuItem").PerformClick();
+            Assert.Equal(FormWindowState.Normal, start.WindowState);
+            Assert.True(start.ShowInTaskbar);
+
+            Feld<ToolStripMenuItem>(start, "exitToolStripMenuItem").PerformClick();
+            Assert.True(start.IsDisposed);
+        }
+        finally
+        {
+            fensterManager.Kill();
+        }
+    }
+}
