@@ -20,6 +20,18 @@ public class GraphTests : ProgrammTest
         }
     }
 
+    /// <summary>
+    /// Asks again until the window manager, which may still be starting, has minimized the window.
+    /// </summary>
+    private static void Minimiere(Form form)
+    {
+        Warte(() =>
+        {
+            form.WindowState = FormWindowState.Minimized;
+            return !form.ShowInTaskbar;
+        });
+    }
+
     private static void NeuerGraph(frmStart start, string name)
     {
         Antworte(dialog =>
@@ -224,11 +236,9 @@ public class GraphTests : ProgrammTest
         Process fensterManager = Process.Start("openbox");
         try
         {
-            Thread.Sleep(1000);
             frmStart start = Starten();
 
-            start.WindowState = FormWindowState.Minimized;
-            Warte(() => !start.ShowInTaskbar);
+            Minimiere(start);
             Assert.False(start.ShowInTaskbar);
             Assert.Equal(0, start.Opacity);
 
@@ -237,8 +247,7 @@ public class GraphTests : ProgrammTest
             Assert.Equal(1, start.Opacity);
             Assert.Equal(FormBorderStyle.Sizable, start.FormBorderStyle);
 
-            start.WindowState = FormWindowState.Minimized;
-            Warte(() => !start.ShowInTaskbar);
+            Minimiere(start);
             Feld<ToolStripMenuItem>(start, "wiederherstellenToolStripMenuItem").PerformClick();
             Assert.Equal(FormWindowState.Normal, start.WindowState);
             Assert.True(start.ShowInTaskbar);
