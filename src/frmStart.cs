@@ -302,9 +302,9 @@ namespace Live_Chart_viewer
                 daten.Werte.Rows.Remove(r1);
             }
 
-            // Renumbering follows the table's row order, not the old IDs.
+            // Renumbering follows the old IDs, so the shown order stays.
             int cnt = 1;
-            foreach (DataRow zeile in daten.Werte.Rows)
+            foreach (DataRow zeile in daten.Werte.Select("", "id"))
             {
                 zeile.BeginEdit();
                 zeile["id"] = cnt;

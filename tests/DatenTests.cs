@@ -52,20 +52,21 @@ public class DatenTests : ProgrammTest
     [Fact]
     public void LoeschenNummeriertDieUebrigenNeu()
     {
-        DatenSchreiben(Zeile(1, "A", Url("a.png")), Zeile(2, "B", Url("b.png")), Zeile(3, "C", Url("c.png")));
+        // As saved after moving A up: the file's order is not the order of the IDs.
+        DatenSchreiben(Zeile(2, "B", Url("b.png")), Zeile(1, "A", Url("a.png")), Zeile(3, "C", Url("c.png")), Zeile(4, "D", Url("d.png")));
         frmStart start = Starten();
         DataGridView grid = Feld<DataGridView>(start, "dataGridView1");
 
-        Waehle(grid, 0, 2);
+        Waehle(grid, 2, 3);
         Feld<Button>(start, "btnDel").PerformClick();
 
-        Assert.Equal(new[] { "B" }, Namen(grid));
-        Assert.Equal(1, Gespeichert().Single().ID);
+        Assert.Equal(new[] { "A", "B" }, Namen(grid));
+        Assert.Equal(new[] { "A:1", "B:2" }, Gespeichert().OrderBy(z => z.ID).Select(z => z.Name + ":" + z.ID));
 
         Waehle(grid, 0);
         Rufe(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
 
-        Assert.Empty(Gespeichert());
+        Assert.Equal(new[] { "B:1" }, Gespeichert().Select(z => z.Name + ":" + z.ID));
     }
 
     [Fact]
