@@ -797,7 +797,7 @@ namespace Live_Chart_viewer
                 File.Copy(myDialog.FileName, clsSettings.DATAPATH + "\\settings.xml", true);
             }
 
-            loadData();
+            applySettings();
         }
 
         /// <summary>

@@ -186,5 +186,6 @@ public class DatenTests : ProgrammTest
         Feld<ToolStripMenuItem>(start, "einstellungenImportierenToolStripMenuItem").PerformClick();
 
         Assert.Equal(12, clsSettings.loadSettings().intervall);
+        Assert.Equal("Aktiv: 12 Sek.", Feld<CheckBox>(start, "chkUpdateActive").Text);
     }
 }
