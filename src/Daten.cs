@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Data;
 
@@ -55,16 +54,6 @@ namespace Live_Chart_viewer
             public IEnumerator GetEnumerator()
             {
                 return Rows.GetEnumerator();
-            }
-
-            protected override DataTable CreateInstance()
-            {
-                return new WerteDataTable();
-            }
-
-            protected override Type GetRowType()
-            {
-                return typeof(WerteRow);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
