@@ -37,6 +37,9 @@ namespace Live_Chart_viewer
         /// </summary>
         private void frmStart_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again whenever the window handle is recreated (minimizing and
+            // restoring change ShowInTaskbar), so the start runs only once.
+            Load -= frmStart_Load;
             applySettings();
             loadData();
 
@@ -47,7 +50,9 @@ namespace Live_Chart_viewer
 
             if (currentSettings.startMinimized)
             {
-                WindowState = FormWindowState.Minimized;
+                // Deferred to the message loop: minimized while Mono still shows the window for the
+                // first time, it would stay on screen.
+                BeginInvoke((MethodInvoker)delegate { WindowState = FormWindowState.Minimized; });
             }
         }
 

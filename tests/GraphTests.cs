@@ -1,25 +1,13 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Live_Chart_viewer;
 using Xunit;
 
 public class GraphTests : ProgrammTest
 {
-    private static void Warte(Func<bool> bedingung)
-    {
-        DateTime ende = DateTime.Now.AddSeconds(10);
-        while (!bedingung() && DateTime.Now < ende)
-        {
-            Application.DoEvents();
-            Thread.Sleep(10);
-        }
-    }
-
     /// <summary>
     /// Asks again until the window manager, which may still be starting, has minimized the window.
     /// </summary>
@@ -232,9 +220,7 @@ public class GraphTests : ProgrammTest
     [Fact]
     public void MinimierenVerstecktDasFensterUndWiederherstellenHoltEsZurueck()
     {
-        // Only a window manager minimizes a window; the test starts one on its display.
-        Process fensterManager = Process.Start("openbox");
-        try
+        MitFensterManager(() =>
         {
             frmStart start = Starten();
 
@@ -254,10 +240,6 @@ public class GraphTests : ProgrammTest
 
             Feld<ToolStripMenuItem>(start, "exitToolStripMenuItem").PerformClick();
             Assert.True(start.IsDisposed);
-        }
-        finally
-        {
-            fensterManager.Kill();
-        }
+        });
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -61,6 +62,35 @@ public abstract class ProgrammTest : IDisposable
         start.Show();
         Application.DoEvents();
         return start;
+    }
+
+    protected static void Warte(Func<bool> bedingung)
+    {
+        DateTime ende = DateTime.Now.AddSeconds(10);
+        while (!bedingung() && DateTime.Now < ende)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    /// <summary>
+    /// Only a window manager minimizes a window: this runs openbox on the test's display, and
+    /// starts the action once openbox has run its startup command.
+    /// </summary>
+    protected static void MitFensterManager(Action aktion)
+    {
+        string bereit = Datei("openbox-bereit");
+        Process fensterManager = Process.Start("openbox", "--startup \"touch '" + bereit + "'\"");
+        try
+        {
+            Warte(() => File.Exists(bereit));
+            aktion();
+        }
+        finally
+        {
+            fensterManager.Kill();
+        }
     }
 
     protected static void Einstellen(Func<clsSettings.Settings, clsSettings.Settings> aendern)

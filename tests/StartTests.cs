@@ -55,4 +55,38 @@ public class StartTests : ProgrammTest
         Assert.Equal(new Size(200, 120), Fenster[1].ClientSize);
         Assert.Equal("B", Fenster[1].AktienName);
     }
+
+    [Fact]
+    public void MinimiertGestartetBleibtEsVerstecktBisDasTraysymbolEsZurueckholt()
+    {
+        Einstellen(s => { s.openWindowsOnStart = true; s.startMinimized = true; return s; });
+        DatenSchreiben(Zeile(1, "A", Url("a.png")), Zeile(2, "B", Url("b.png")));
+        frmStart start = new frmStart();
+        int fenster = 0;
+        bool versteckt = false;
+        FormWindowState danach = FormWindowState.Minimized;
+        EventHandler leerlauf = null;
+        leerlauf = (s, e) =>
+        {
+            Application.Idle -= leerlauf;
+            Warte(() => !start.ShowInTaskbar);
+            fenster = Fenster.Count;
+            versteckt = start.WindowState == FormWindowState.Minimized && !start.ShowInTaskbar;
+
+            Rufe(start, "notifyIcon1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            DateTime bis = DateTime.Now.AddSeconds(1);
+            Warte(() => DateTime.Now > bis);
+            danach = start.WindowState;
+            Feld<ToolStripMenuItem>(start, "beendenToolStripMenuItem").PerformClick();
+        };
+        Application.Idle += leerlauf;
+
+        // As Program starts it: the first showing runs inside the message loop.
+        MitFensterManager(() => Application.Run(start));
+
+        Assert.Equal(2, fenster);
+        Assert.True(versteckt);
+        Assert.Equal(FormWindowState.Normal, danach);
+        Assert.Equal(2, Fenster.Count);
+    }
 }
