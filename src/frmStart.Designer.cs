@@ -8,6 +8,7 @@ namespace Live_Chart_viewer
         {
             if (disposing && (components != null))
             {
+                notifyIcon.Visible = false;
                 components.Dispose();
             }
             base.Dispose(disposing);
