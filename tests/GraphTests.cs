@@ -2,12 +2,40 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Live_Chart_viewer;
 using Xunit;
 
 public class GraphTests : ProgrammTest
 {
+    /// <summary>
+    /// Hands the window's own WndProc a WM_WINDOWPOSCHANGING whose LParam points to a WINDOWPOS
+    /// (hwnd, hwndInsertAfter, x, y, cx, cy, flags), as Windows does while a window moves, and
+    /// returns the position the window left in it.
+    /// </summary>
+    private static Point Bewege(Form fenster, int x, int y)
+    {
+        int xStelle = 2 * IntPtr.Size;
+        IntPtr lage = Marshal.AllocHGlobal(xStelle + 5 * 4);
+        try
+        {
+            Marshal.WriteIntPtr(lage, fenster.Handle);
+            Marshal.WriteIntPtr(lage, IntPtr.Size, IntPtr.Zero);
+            Marshal.WriteInt32(lage, xStelle, x);
+            Marshal.WriteInt32(lage, xStelle + 4, y);
+            Marshal.WriteInt32(lage, xStelle + 8, fenster.Width);
+            Marshal.WriteInt32(lage, xStelle + 12, fenster.Height);
+            Marshal.WriteInt32(lage, xStelle + 16, 0);
+            Rufe(fenster, "WndProc", Message.Create(fenster.Handle, 0x0046, IntPtr.Zero, lage));
+            return new Point(Marshal.ReadInt32(lage, xStelle), Marshal.ReadInt32(lage, xStelle + 4));
+        }
+        finally
+        {
+            Marshal.FreeHGlobal(lage);
+        }
+    }
+
     /// <summary>
     /// Asks again until the window manager, which may still be starting, has minimized the window.
     /// </summary>
@@ -241,5 +269,28 @@ public class GraphTests : ProgrammTest
             Feld<ToolStripMenuItem>(start, "exitToolStripMenuItem").PerformClick();
             Assert.True(start.IsDisposed);
         });
+    }
+
+    [Fact]
+    public void FensterRastenAmRandDesArbeitsbereichsEin()
+    {
+        frmGraph graph = new frmGraph(1, "A", Url("a.png"));
+        graph.Show();
+        Rectangle bereich = Screen.FromControl(graph).WorkingArea;
+
+        Assert.Equal(bereich.Location, Bewege(graph, bereich.X + 12, bereich.Y + 15));
+        Assert.Equal(new Point(400, 300), Bewege(graph, 400, 300));
+        Point ecke = new Point(bereich.Right - graph.Width - 3, bereich.Bottom - graph.Height - 3);
+        Point gerastet = Bewege(graph, ecke.X, ecke.Y);
+        Assert.NotEqual(ecke.X, gerastet.X);
+        Assert.NotEqual(ecke.Y, gerastet.Y);
+        Assert.InRange(bereich.Right - (gerastet.X + graph.Width), 0, 2);
+        Assert.InRange(bereich.Bottom - (gerastet.Y + graph.Height), 0, 2);
+        Assert.Equal(new Point(0, bereich.Y + 15), Bewege(graph, 0, bereich.Y + 15));
+        Assert.Equal(new Point(bereich.X + 12, 0), Bewege(graph, bereich.X + 12, 0));
+
+        frmGraphSingle einzel = new frmGraphSingle();
+        einzel.Show();
+        Assert.Equal(new Point(bereich.X, 500), Bewege(einzel, bereich.X + 8, 500));
     }
 }
