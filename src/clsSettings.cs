@@ -238,7 +238,8 @@ namespace Live_Chart_viewer
         private static void createFile()
         {
             // Element order differs from saveSettings, which is harmless because loadSettings
-            // matches by name.
+            // matches by name. On the first start the folder does not exist yet.
+            Directory.CreateDirectory(DATAPATH);
             Stream writer = new FileStream(DATAPATH + @"\" + FILENAMESETTINGS, FileMode.Append);
             XmlTextWriter xmlwriter = new XmlTextWriter(writer, Encoding.UTF8);
             xmlwriter.Indentation = 3;
