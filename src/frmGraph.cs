@@ -52,8 +52,8 @@ namespace Live_Chart_viewer
         }
 
         /// <summary>
-        /// Only a WebException is handled here. Its message replaces the name label and the
-        /// previous image stays.
+        /// A web, address or image error is handled here. Its message replaces the name label and
+        /// the previous image stays.
         /// </summary>
         public void load()
         {
@@ -64,13 +64,15 @@ namespace Live_Chart_viewer
                 // GDI+ needs the stream to stay open for the lifetime of the Bitmap, so it is left
                 // undisposed.
                 MemoryStream stream = new MemoryStream(data);
-                Bitmap img = new Bitmap(stream);
+                // Image.FromStream rejects data that is no image, which Mono's Bitmap(Stream) accepts.
+                Bitmap img = (Bitmap)Image.FromStream(stream);
 
                 this.SetData(id + ": aktualisiert: " + DateTime.Now.ToLongTimeString(), aktienName, img);
             }
-            catch (WebException e)
+            catch (Exception e) when (e is WebException || e is UriFormatException || e is ArgumentException)
             {
-                lblName.Text = e.Message;
+                if (lblName.InvokeRequired) Invoke((MethodInvoker)delegate { lblName.Text = e.Message; });
+                else lblName.Text = e.Message;
             }
         }
 

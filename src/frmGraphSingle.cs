@@ -86,7 +86,8 @@ namespace Live_Chart_viewer
 
         public void load()
         {
-            foreach (clsGraph g in graphen)
+            // A copy, because the UI thread may add a graph while a refresh runs.
+            foreach (clsGraph g in graphen.ToArray())
             {
                 try
                 {
@@ -95,7 +96,9 @@ namespace Live_Chart_viewer
                     byte[] imgBytes = wc.DownloadData(new Uri(g.Url));
                     MemoryStream ms = new MemoryStream(imgBytes);
 
-                    g.Bild = new Bitmap(ms);
+                    // Image.FromStream rejects data that is no image, which Mono's Bitmap(Stream)
+                    // accepts.
+                    g.Bild = (Bitmap)Image.FromStream(ms);
                     this.setHinweis("aktualisiert: " + DateTime.Now.ToLongTimeString());
 
                 }
@@ -106,12 +109,19 @@ namespace Live_Chart_viewer
                     // keep their new images, and later ones keep their old ones.
                     break;
                 }
+                catch (Exception ex) when (ex is UriFormatException || ex is ArgumentException)
+                {
+                    // A bad address or a body that is no image affects only this chart.
+                    this.setHinweis(ex.Message);
+                }
             }
             // The first chart is shown only when nothing is displayed yet, so repeated loads do
             // not reset the cycle.
             if (graphen.Count > 0 && this.pictureBox1.Image == null)
             {
-                this.show(0);
+                // The refresh runs this on a worker thread, and show starts the form's timer.
+                if (this.InvokeRequired) this.Invoke((MethodInvoker)delegate { this.show(0); });
+                else this.show(0);
             }
         }
         private void show(int i)

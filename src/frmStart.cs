@@ -648,7 +648,8 @@ namespace Live_Chart_viewer
             
             tmrRefresh.Enabled = false;
 
-            foreach (frmGraph f in fensterListe)
+            // A copy, because the UI thread removes windows from the list when they close.
+            foreach (frmGraph f in fensterListe.ToArray())
             {
                 f.load();
             }

@@ -106,7 +106,18 @@ public class GraphTests : ProgrammTest
         Assert.Empty(Fenster);
 
         frmGraph fenster = start.openWindow(-1, "Fehlt", Url("fehlt"));
-        Assert.Contains("404", Feld<Label>(fenster, "lblName").Text);
+        Label name = Feld<Label>(fenster, "lblName");
+        Assert.Contains("404", name.Text);
+
+        // An edited address that is no image or no URI is shown like a web error.
+        fenster.Url = Url("seite.txt");
+        fenster.load();
+        Assert.DoesNotContain("404", name.Text);
+        Assert.NotEqual("Fehlt", name.Text);
+        Assert.Null(Feld<PictureBox>(fenster, "pictureBox1").Image);
+        fenster.Url = "http://";
+        fenster.load();
+        Assert.Equal(Assert.Throws<UriFormatException>(() => new Uri("http://")).Message, name.Text);
     }
 
     [Fact]
@@ -142,11 +153,41 @@ public class GraphTests : ProgrammTest
     }
 
     [Fact]
+    public void EinzelfensterUeberspringtFehlerhafteGraphenAuchBeimAktualisieren()
+    {
+        Einstellen(s => { s.singleWindow = true; return s; });
+        DatenSchreiben(Zeile(1, "Leer", "http://"), Zeile(2, "Text", Url("seite.txt")), Zeile(3, "B", Url("b.png")));
+        frmStart start = Starten();
+        Feld<Button>(start, "btnOpenSaved").PerformClick();
+
+        Assert.Equal(new[] { false, false, true }, frmGraphSingle.graphen.Select(g => g.Bild != null));
+        Assert.StartsWith("aktualisiert: ", Feld<Label>(frmStart.einzelFenster, "lblHinweis").Text);
+
+        // Nothing is shown yet, so the refresh shows the first graph again from its worker thread.
+        Label status = Feld<Label>(start, "lblTimerValue");
+        status.Text = "";
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
+        {
+            Feld<BackgroundWorker>(start, "bgwRefresh").RunWorkerAsync();
+            Warte(() => status.Text != "");
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
+        Assert.StartsWith("Aktualisiert um ", status.Text);
+        Assert.Equal("Leer", Feld<Label>(frmStart.einzelFenster, "lblName").Text);
+    }
+
+    [Fact]
     public void AktualisierungZaehltHerunterUndLaedtDieGraphenNeu()
     {
         frmStart start = Starten();
         frmGraph fenster = start.openWindow(-1, "A", Url("a.png"));
+        frmGraph fehlt = start.openWindow(-1, "Fehlt", Url("fehlt"));
         fenster.Text = "alt";
+        Feld<Label>(fehlt, "lblName").Text = "";
         CheckBox aktiv = Feld<CheckBox>(start, "chkUpdateActive");
         Label status = Feld<Label>(start, "lblTimerValue");
         status.Text = "";
@@ -157,11 +198,21 @@ public class GraphTests : ProgrammTest
         }
         Assert.Equal("Aktiv: 1 Sek.", aktiv.Text);
 
-        Rufe(start, "tmrRefresh_Tick", null, EventArgs.Empty);
-        Warte(() => status.Text != "");
+        // The worker must leave the controls to the UI thread, also for a window that failed.
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
+        {
+            Rufe(start, "tmrRefresh_Tick", null, EventArgs.Empty);
+            Warte(() => status.Text != "");
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
         Assert.StartsWith("Aktualisiert um ", status.Text);
         Assert.EndsWith(" alle 30 Sekunden", status.Text);
         Assert.StartsWith("1: aktualisiert: ", fenster.Text);
+        Assert.Contains("404", Feld<Label>(fehlt, "lblName").Text);
 
         System.Windows.Forms.Timer timer = Feld<System.Windows.Forms.Timer>(start, "tmrRefresh");
         aktiv.Checked = true;

@@ -43,8 +43,8 @@ public abstract class ProgrammTest : IDisposable
     }
 
     /// <summary>
-    /// The address of a 200 x 120 PNG on the tests' own server on this machine. Names that do
-    /// not end in .png get 404.
+    /// The address of a 200 x 120 PNG on the tests' own server on this machine. Names ending in
+    /// .txt get a text, all others 404.
     /// </summary>
     protected static string Url(string name)
     {
@@ -205,6 +205,7 @@ public abstract class ProgrammTest : IDisposable
             bild.Save(stream, ImageFormat.Png);
             png = stream.ToArray();
         }
+        byte[] text = System.Text.Encoding.ASCII.GetBytes("kein Bild");
 
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add(adresse);
@@ -215,6 +216,7 @@ public abstract class ProgrammTest : IDisposable
             {
                 HttpListenerContext c = listener.GetContext();
                 if (c.Request.Url.AbsolutePath.EndsWith(".png")) c.Response.OutputStream.Write(png, 0, png.Length);
+                else if (c.Request.Url.AbsolutePath.EndsWith(".txt")) c.Response.OutputStream.Write(text, 0, text.Length);
                 else c.Response.StatusCode = 404;
                 c.Response.Close();
             }
