@@ -91,7 +91,10 @@ namespace Live_Chart_viewer
             {
                 this.lblName.Text = name;
                 this.Text = titel;
+                // The replaced image is released at once, not when the garbage collector runs.
+                Image alt = this.pictureBox1.Image;
                 this.pictureBox1.Image = bild;
+                if (alt != null) alt.Dispose();
             }
         }
 

@@ -661,7 +661,7 @@ namespace Live_Chart_viewer
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             tmrRefresh.Enabled = true;
-            lblTimerValue.Text = "Aktualisiert um " + DateTime.Now.ToLongTimeString() + " alle " + currentSettings.intervall + " Sekunden";
+            lblTimerValue.Text = e.Error != null ? e.Error.Message : "Aktualisiert um " + DateTime.Now.ToLongTimeString() + " alle " + currentSettings.intervall + " Sekunden";
             timer = 0;
         }
         #endregion
