@@ -303,6 +303,16 @@ public class GraphTests : ProgrammTest
         {
             frmStart start = Starten();
 
+            // Before any minimizing the border stays.
+            Warte(() =>
+            {
+                start.WindowState = FormWindowState.Maximized;
+                return start.Width > 1000;
+            });
+            Assert.True(start.Width > 1000);
+            Assert.Equal(FormBorderStyle.Sizable, start.FormBorderStyle);
+            start.WindowState = FormWindowState.Normal;
+
             Minimiere(start);
             Assert.False(start.ShowInTaskbar);
             Assert.Equal(0, start.Opacity);
