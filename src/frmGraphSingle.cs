@@ -26,9 +26,9 @@ namespace Live_Chart_viewer
         }
         protected override void WndProc(ref Message m)
         {
-            // 0x0046 is WM_WINDOWPOSCHANGING. Its LParam points to the pending WINDOWPOS, so
+            // The LParam of WM_WINDOWPOSCHANGING points to the pending WINDOWPOS, so
             // snapping has to adjust it before base.WndProc applies the move.
-            if (m.Msg == 0x0046)
+            if (m.Msg == clsTools.WM_WINDOWPOSCHANGING)
             {
                 clsTools.SnapToDesktopBorder(this, m.LParam);
             }                
