@@ -188,7 +188,7 @@ namespace Live_Chart_viewer
                                     // text "true" counts as true. "True" or "1" read as false.
                                     if (dataNode.Name.ToLower() == Settings.ALWAYSONTOP)
                                     {
-                                        settings.alwaysOnTop = dataNode.InnerText == "true" ? true : false;
+                                        settings.alwaysOnTop = dataNode.InnerText == "true";
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.INTERVAL)
                                     {
@@ -198,19 +198,19 @@ namespace Live_Chart_viewer
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.RESTOREPOS)
                                     {
-                                        settings.restorePos = dataNode.InnerText == "true" ? true : false;
+                                        settings.restorePos = dataNode.InnerText == "true";
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.OPENWINDOWSONSTART)
                                     {
-                                        settings.openWindowsOnStart = dataNode.InnerText == "true" ? true : false;
+                                        settings.openWindowsOnStart = dataNode.InnerText == "true";
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.STARTMINIMIZED)
                                     {
-                                        settings.startMinimized = dataNode.InnerText == "true" ? true : false;
+                                        settings.startMinimized = dataNode.InnerText == "true";
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.SINGLEWINDOW)
                                     {
-                                        settings.singleWindow = dataNode.InnerText == "true" ? true : false;
+                                        settings.singleWindow = dataNode.InnerText == "true";
                                     }
                                     else if (dataNode.Name.ToLower() == Settings.SINGLEWINDOWINTERVAL)
                                     {

@@ -40,7 +40,7 @@ namespace Live_Chart_viewer
             // Setting Value raises ValueChanged, which restarts the timer and saves settings
             // again. That only happens if the loaded value differs from the current one. Values
             // outside the control's range throw.
-            numIntervall.Value = (decimal)currentSettings.singleWindowInterval;
+            numIntervall.Value = currentSettings.singleWindowInterval;
         }
 
         #region "Delegaten für kreuzthreadsichere Abfrage"

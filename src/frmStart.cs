@@ -591,7 +591,7 @@ namespace Live_Chart_viewer
             {
                 int newId = id >= 0 ? id : fensterListe.Count + 1;
 
-                Uri test = new Uri(url);
+                new Uri(url);
                 frmGraph f = new frmGraph(newId, name, url);
 
                 f.TopMost = currentSettings.alwaysOnTop;
