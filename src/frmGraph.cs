@@ -84,7 +84,7 @@ namespace Live_Chart_viewer
         {
             if (this.lblName.InvokeRequired)
             {
-                SetTextCallback d = new SetTextCallback(SetData);
+                SetDataCallback d = new SetDataCallback(SetData);
                 this.Invoke(d, new object[] { titel, name, bild });
             }
             else
@@ -133,7 +133,7 @@ namespace Live_Chart_viewer
             set { id = value; }
         }
 
-        private delegate void SetTextCallback(string titel, string name, Bitmap bild);
+        private delegate void SetDataCallback(string titel, string name, Bitmap bild);
 
         private void button1_Click(object sender, EventArgs e)
         {
